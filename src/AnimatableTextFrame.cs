@@ -84,8 +84,7 @@ public class AnimatableTextFrame : global::Com.Airbnb.Lottie.Model.Animatable.Ba
 			__args [1] = new JValue (p1);
 			// The returned local reference is handed to the wrapper, which takes ownership; a null
 			// Java result gives a null managed object.
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Model.Animatable.AnimatableTextFrame> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newInstance_Lorg_json_JSONObject_Lcom_airbnb_lottie_LottieComposition_, __args), JniHandleOwnership.TransferLocalRef);
-			return __rm;
+			return global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Model.Animatable.AnimatableTextFrame> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newInstance_Lorg_json_JSONObject_Lcom_airbnb_lottie_LottieComposition_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}
@@ -138,8 +137,7 @@ public class AnimatableTextFrame : global::Com.Airbnb.Lottie.Model.Animatable.Ba
 			var p0 = GetObject<Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// The result goes back to Java as a new local reference, which the Java side owns
 			// after return.
-			var __ret = JNIEnv.ToLocalJniHandle (__this.ValueFromObject (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ValueFromObject (p0, p1));
 		}
 #pragma warning restore 0169
 

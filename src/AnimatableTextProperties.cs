@@ -16,10 +16,9 @@ public class AnimatableTextProperties : global::Java.Lang.Object {
 			// field reuse it.
 			if (id_color == IntPtr.Zero)
 				id_color = JNIEnv.GetFieldID (class_ref, "color", "Lcom/airbnb/lottie/model/animatable/AnimatableColorValue;");
-			IntPtr __ret = JNIEnv.GetObjectField (Handle, id_color);
 			// The getter builds a wrapper around the current Java field value each time it is
 			// read, so later writes from Java are seen; an unset field reads back as null.
-			return global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Model.Animatable.AnimatableColorValue> (__ret, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Model.Animatable.AnimatableColorValue> (JNIEnv.GetObjectField (Handle, id_color), JniHandleOwnership.TransferLocalRef);
 		}
 		set {
 			if (id_color == IntPtr.Zero)
@@ -45,8 +44,7 @@ public class AnimatableTextProperties : global::Java.Lang.Object {
 				id_stroke = JNIEnv.GetFieldID (class_ref, "stroke", "Lcom/airbnb/lottie/model/animatable/AnimatableColorValue;");
 			// Stroke has the same color type as Color but is a separate Java field with its own
 			// cached ID.
-			IntPtr __ret = JNIEnv.GetObjectField (Handle, id_stroke);
-			return global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Model.Animatable.AnimatableColorValue> (__ret, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Model.Animatable.AnimatableColorValue> (JNIEnv.GetObjectField (Handle, id_stroke), JniHandleOwnership.TransferLocalRef);
 		}
 		set {
 			if (id_stroke == IntPtr.Zero)
@@ -71,8 +69,7 @@ public class AnimatableTextProperties : global::Java.Lang.Object {
 		get {
 			if (id_strokeWidth == IntPtr.Zero)
 				id_strokeWidth = JNIEnv.GetFieldID (class_ref, "strokeWidth", "Lcom/airbnb/lottie/model/animatable/AnimatableFloatValue;");
-			IntPtr __ret = JNIEnv.GetObjectField (Handle, id_strokeWidth);
-			return global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Model.Animatable.AnimatableFloatValue> (__ret, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Model.Animatable.AnimatableFloatValue> (JNIEnv.GetObjectField (Handle, id_strokeWidth), JniHandleOwnership.TransferLocalRef);
 		}
 		set {
 			if (id_strokeWidth == IntPtr.Zero)
@@ -97,8 +94,7 @@ public class AnimatableTextProperties : global::Java.Lang.Object {
 		get {
 			if (id_tracking == IntPtr.Zero)
 				id_tracking = JNIEnv.GetFieldID (class_ref, "tracking", "Lcom/airbnb/lottie/model/animatable/AnimatableFloatValue;");
-			IntPtr __ret = JNIEnv.GetObjectField (Handle, id_tracking);
-			return global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Model.Animatable.AnimatableFloatValue> (__ret, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Model.Animatable.AnimatableFloatValue> (JNIEnv.GetObjectField (Handle, id_tracking), JniHandleOwnership.TransferLocalRef);
 		}
 		set {
 			if (id_tracking == IntPtr.Zero)
@@ -189,8 +185,7 @@ public class AnimatableTextProperties : global::Java.Lang.Object {
 			__args [1] = new JValue (p1);
 			// Takes ownership of the returned local reference; a null Java result gives a null
 			// managed object.
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Model.Animatable.AnimatableTextProperties> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newInstance_Lorg_json_JSONObject_Lcom_airbnb_lottie_LottieComposition_, __args), JniHandleOwnership.TransferLocalRef);
-			return __rm;
+			return global::Java.Lang.Object.GetObject<global::Com.Airbnb.Lottie.Model.Animatable.AnimatableTextProperties> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newInstance_Lorg_json_JSONObject_Lcom_airbnb_lottie_LottieComposition_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}
